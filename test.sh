@@ -9,6 +9,9 @@ check "$(curl -s $u/PendingPI.aspx)" '<h1>Pending PI</h1>'
 check "$(curl -s $u/AdvancePayout.aspx)" '<h1>Advance Payout</h1>'
 check "$(curl -s $u/PurchaseIndent.aspx)" $(ids PurchaseIndent) "value=\"$(date +%d/%m/%Y)\" name=\"txtPIDate\""
 check "$(curl -s $u/PurchaseIndentApproval.aspx)" $(ids PurchaseIndentApproval) '>Save</button>' '>Cancel</button>'
+h=$(curl -s $u/PurchaseIndent.aspx)
+for k in __VIEWSTATE __EVENTVALIDATION; do post+=(--data-urlencode "$k=$(grep -oP "id=\"$k\" value=\"\K[^\"]*" <<<"$h")"); done
+check "$(curl -s $u/PurchaseIndent.aspx "${post[@]}" -d 'txtPIDate=01/01/2000&txtSupplierName=Acme&btnADDSupplier=Add+Supplier')" 'value="01/01/2000" name="txtPIDate"' 'value="Acme" name="txtSupplierName"'
 kill -- -$pid
 echo "$p passed, $f failed"
 ((f == 0))

@@ -22,10 +22,10 @@ public partial class Transaction_PurchaseIndent : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        // Runs on every request, postbacks included, so any date the user typed is overwritten
-        // with the server's current date; the dd/MM/yyyy format uses the server clock, not the
-        // client's.
-        txtPIDate.Text = DateTime.Now.ToString("dd/MM/yyyy");
+        // Runs on the first request only, so a date the user typed survives postbacks; the
+        // dd/MM/yyyy format uses the server clock, not the client's.
+        if (!IsPostBack)
+            txtPIDate.Text = DateTime.Now.ToString("dd/MM/yyyy");
     }
 
     /// <summary>
